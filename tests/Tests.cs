@@ -1,0 +1,18 @@
+#:project ../src/WP8Extensions.csproj
+using RennoNix.WP8Extensions;
+
+int passed = 0, failed = 0;
+void Check(string input, Action job, params string[] texts) // "!text": not shown
+{
+    var stdout = Console.Out;
+    var output = new StringWriter();
+    Console.SetIn(new StringReader(input));
+    Console.SetOut(output);
+    job();
+    Console.SetOut(stdout);
+    if (texts.All(t => t[0] == '!' != $"{output}".Contains(t.TrimStart('!')))) passed++;
+    else Console.WriteLine($"FAIL {++failed}: {output}");
+}
+
+Console.WriteLine($"{passed} passed, {failed} failed");
+return failed;
