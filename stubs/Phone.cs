@@ -1,1 +1,10 @@
 // Stand-in for the Windows Phone 8 SDK: prints what the phone shows, reads answers from stdin; its store sells nothing.
+namespace Microsoft.Phone.Tasks
+{
+    public record Launcher { public void Show() => Console.WriteLine(this); }
+    public record ShareStatusTask : Launcher { public string Status; }
+    public record ShareLinkTask : Launcher { public string Title, Message; public Uri LinkUri; }
+    public record MarketplaceReviewTask : Launcher;
+    public record MarketplaceDetailTask : Launcher;
+    public record MarketplaceSearchTask : Launcher { public string SearchTerms; }
+}

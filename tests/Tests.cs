@@ -14,5 +14,8 @@ void Check(string input, Action job, params string[] texts) // "!text": not show
     else Console.WriteLine($"FAIL {++failed}: {output}");
 }
 
+Check("", () => { Tasks.ShareLink("Score", "http://example.com/s", "Beat this"); Tasks.MarketplaceSearch("puzzle"); },
+    "Title = Score, Message = Beat this, LinkUri = http://example.com/s", "SearchTerms = puzzle");
+
 Console.WriteLine($"{passed} passed, {failed} failed");
 return failed;
