@@ -1,12 +1,13 @@
 namespace RennoNix.WP8Extensions
 {
     /// <summary>
-    /// Every member is an empty body, so callers get no dialog and no return value to wait on.
+    /// Shows the phone's message box.
     /// </summary>
     public static class Dialogs
     {
         public static void MessageBox(string title, string message)
         {
+            System.Windows.MessageBox.Show(message, title, System.Windows.MessageBoxButton.OK);
         }
     }
 }

@@ -8,3 +8,16 @@ namespace Microsoft.Phone.Tasks
     public record MarketplaceDetailTask : Launcher;
     public record MarketplaceSearchTask : Launcher { public string SearchTerms; }
 }
+namespace System.Windows
+{
+    public enum MessageBoxButton { OK, OKCancel }
+    public enum MessageBoxResult { None, OK, Cancel }
+    public static class MessageBox
+    {
+        public static MessageBoxResult Show(string text, string caption, MessageBoxButton button)
+        {
+            Console.WriteLine($"{caption}: {text} [{button}]");
+            return Console.ReadLine() == "OK" ? MessageBoxResult.OK : MessageBoxResult.Cancel;
+        }
+    }
+}

@@ -16,6 +16,9 @@ void Check(string input, Action job, params string[] texts) // "!text": not show
 
 Check("", () => { Tasks.ShareLink("Score", "http://example.com/s", "Beat this"); Tasks.MarketplaceSearch("puzzle"); },
     "Title = Score, Message = Beat this, LinkUri = http://example.com/s", "SearchTerms = puzzle");
+Check("", () => Dialogs.MessageBox("Saved", "Your game is saved"), "Saved: Your game is saved [OK]");
+Check("OK", () => Extras.ShowRateReminder("Enjoying it?", "Rate us"), "MarketplaceReviewTask");
+Check("", () => Extras.ShowRateReminder("Enjoying it?", "Rate us"), "Enjoying it?: Rate us [OKCancel]", "!Review");
 
 Console.WriteLine($"{passed} passed, {failed} failed");
 return failed;
