@@ -1,4 +1,5 @@
 using System;
+using Windows.ApplicationModel.Store;
 
 namespace RennoNix.WP8Extensions
 {
@@ -8,16 +9,20 @@ namespace RennoNix.WP8Extensions
         public static event Action<string> ShowKeyboardInputEnded;
 
         /// <summary>
-        /// Never raises ProductPurchased, so code waiting on it never hears back.
+        /// Raises ProductPurchased only once the id is licensed.
         /// </summary>
-        public static void PurchaseProduct(string productId){
+        public static async void PurchaseProduct(string productId){
+            await CurrentApp.RequestProductPurchaseAsync(productId, false);
+            if (IsPurchased(productId) && ProductPurchased != null)
+                ProductPurchased(productId);
         }
 
         /// <summary>
-        /// Always true for any id, including null or empty, so every paid feature stays unlocked.
+        /// True only for an actively licensed id.
         /// </summary>
         public static bool IsPurchased(string productId){
-            return true;
+            ProductLicense license;
+            return !string.IsNullOrEmpty(productId) && CurrentApp.LicenseInformation.ProductLicenses.TryGetValue(productId, out license) && license.IsActive;
         }
 
         public static void ShowKeybordInput(string title, string description, string defaultText)

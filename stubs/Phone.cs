@@ -21,3 +21,13 @@ namespace System.Windows
         }
     }
 }
+namespace Windows.ApplicationModel.Store
+{
+    public class ProductLicense { public bool IsActive; }
+    public class LicenseInformation { public Dictionary<string, ProductLicense> ProductLicenses = new(); }
+    public static class CurrentApp
+    {
+        public static LicenseInformation LicenseInformation = new();
+        public static Task RequestProductPurchaseAsync(string productId, bool includeReceipt) => Task.CompletedTask;
+    }
+}

@@ -19,6 +19,10 @@ Check("", () => { Tasks.ShareLink("Score", "http://example.com/s", "Beat this");
 Check("", () => Dialogs.MessageBox("Saved", "Your game is saved"), "Saved: Your game is saved [OK]");
 Check("OK", () => Extras.ShowRateReminder("Enjoying it?", "Rate us"), "MarketplaceReviewTask");
 Check("", () => Extras.ShowRateReminder("Enjoying it?", "Rate us"), "Enjoying it?: Rate us [OKCancel]", "!Review");
+IAP.ProductPurchased += id => Console.Write("bought " + id);
+Check("", () => { IAP.PurchaseProduct("gold"); Console.Write($"{IAP.IsPurchased("gold")} {IAP.IsPurchased(null)}"); }, "False False", "!bought");
+Windows.ApplicationModel.Store.CurrentApp.LicenseInformation.ProductLicenses["gold"] = new() { IsActive = true };
+Check("", () => IAP.PurchaseProduct("gold"), "bought gold");
 
 Console.WriteLine($"{passed} passed, {failed} failed");
 return failed;
