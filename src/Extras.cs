@@ -1,4 +1,6 @@
 using System;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.GamerServices;
 using System.Windows;
 
 namespace RennoNix.WP8Extensions
@@ -8,7 +10,7 @@ namespace RennoNix.WP8Extensions
          public static event Action<string> ShowKeyboardInputEnded = null;
 
          /// <summary>
-         /// Asks for a rating and, on OK, opens the store's review page.
+         /// On OK, opens the store's review page.
          /// </summary>
          public static void ShowRateReminder(string title, string message)
          {
@@ -18,6 +20,11 @@ namespace RennoNix.WP8Extensions
 
         public static void ShowKeyboardInput(string title, string description, string defaultText)
          {
+             Guide.BeginShowKeyboardInput(PlayerIndex.One, title, description, defaultText, result =>
+             {
+                 if (ShowKeyboardInputEnded != null)
+                     ShowKeyboardInputEnded(Guide.EndShowKeyboardInput(result));
+             }, null);
          }
     }
 }

@@ -6,10 +6,14 @@ namespace RennoNix.WP8Extensions
     public static class IAP
     {
         public static event Action<string> ProductPurchased;
-        public static event Action<string> ShowKeyboardInputEnded;
+        public static event Action<string> ShowKeyboardInputEnded
+        {
+            add { Extras.ShowKeyboardInputEnded += value; }
+            remove { Extras.ShowKeyboardInputEnded -= value; }
+        }
 
         /// <summary>
-        /// Raises ProductPurchased only once the id is licensed.
+        /// Raises ProductPurchased once the id is licensed.
         /// </summary>
         public static async void PurchaseProduct(string productId){
             await CurrentApp.RequestProductPurchaseAsync(productId, false);
@@ -27,6 +31,7 @@ namespace RennoNix.WP8Extensions
 
         public static void ShowKeybordInput(string title, string description, string defaultText)
         {
+            Extras.ShowKeyboardInput(title, description, defaultText);
         }
     }
 }

@@ -3,7 +3,7 @@ using Microsoft.Phone.Tasks;
 namespace RennoNix.WP8Extensions
 {
     /// <summary>
-    /// Shares through the phone and opens the store's pages.
+    /// Shares and opens store pages on the phone.
     /// </summary>
     public static class Tasks
     {

@@ -1,4 +1,4 @@
-// Stand-in for the Windows Phone 8 SDK: prints what the phone shows, reads answers from stdin; its store sells nothing.
+// Stand-in for the Windows Phone 8 SDK: prints, reads answers from stdin, sells nothing.
 namespace Microsoft.Phone.Tasks
 {
     public record Launcher { public void Show() => Console.WriteLine(this); }
@@ -29,5 +29,23 @@ namespace Windows.ApplicationModel.Store
     {
         public static LicenseInformation LicenseInformation = new();
         public static Task RequestProductPurchaseAsync(string productId, bool includeReceipt) => Task.CompletedTask;
+    }
+}
+namespace Microsoft.Xna.Framework
+{
+    public enum PlayerIndex { One }
+}
+namespace Microsoft.Xna.Framework.GamerServices
+{
+    public static class Guide
+    {
+        public static IAsyncResult BeginShowKeyboardInput(PlayerIndex player, string title, string description, string defaultText, AsyncCallback callback, object state)
+        {
+            Console.WriteLine($"{title}: {description} [{defaultText}]");
+            var result = Task.FromResult(Console.ReadLine());
+            callback(result);
+            return result;
+        }
+        public static string EndShowKeyboardInput(IAsyncResult result) => ((Task<string>)result).Result;
     }
 }

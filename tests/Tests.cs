@@ -1,28 +1,31 @@
 #:project ../src/WP8Extensions.csproj
 using RennoNix.WP8Extensions;
 
+var stdout = Console.Out;
 int passed = 0, failed = 0;
-void Check(string input, Action job, params string[] texts) // "!text": not shown
+void Check(string input, Action job, params string[] texts)
 {
-    var stdout = Console.Out;
     var output = new StringWriter();
     Console.SetIn(new StringReader(input));
     Console.SetOut(output);
     job();
-    Console.SetOut(stdout);
     if (texts.All(t => t[0] == '!' != $"{output}".Contains(t.TrimStart('!')))) passed++;
-    else Console.WriteLine($"FAIL {++failed}: {output}");
+    else stdout.WriteLine($"FAIL {++failed}: {output}");
 }
 
-Check("", () => { Tasks.ShareLink("Score", "http://example.com/s", "Beat this"); Tasks.MarketplaceSearch("puzzle"); },
-    "Title = Score, Message = Beat this, LinkUri = http://example.com/s", "SearchTerms = puzzle");
-Check("", () => Dialogs.MessageBox("Saved", "Your game is saved"), "Saved: Your game is saved [OK]");
-Check("OK", () => Extras.ShowRateReminder("Enjoying it?", "Rate us"), "MarketplaceReviewTask");
-Check("", () => Extras.ShowRateReminder("Enjoying it?", "Rate us"), "Enjoying it?: Rate us [OKCancel]", "!Review");
+Check("", () => { Tasks.ShareLink("Hi", "http://a.b/", "Beat"); Tasks.MarketplaceSearch("puzzle"); },
+    "Title = Hi, Message = Beat, LinkUri = http://a.b/", "SearchTerms = puzzle");
+var remind = () => Extras.ShowRateReminder("Rate", "Like it?");
+Check("OK", remind, "MarketplaceReviewTask");
+Check("", () => { Dialogs.MessageBox("Saved", "Game saved"); remind(); }, "Saved: Game saved [OK]", "Rate: Like it? [OKCancel]", "!Review");
 IAP.ProductPurchased += id => Console.Write("bought " + id);
 Check("", () => { IAP.PurchaseProduct("gold"); Console.Write($"{IAP.IsPurchased("gold")} {IAP.IsPurchased(null)}"); }, "False False", "!bought");
 Windows.ApplicationModel.Store.CurrentApp.LicenseInformation.ProductLicenses["gold"] = new() { IsActive = true };
 Check("", () => IAP.PurchaseProduct("gold"), "bought gold");
+IAP.ShowKeyboardInputEnded += text => Console.Write("typed " + (text ?? "null"));
+var ask = () => IAP.ShowKeybordInput("Name", "Who?", "Bo");
+Check("Bob", ask, "Name: Who? [Bo]", "typed Bob");
+Check("", ask, "typed null");
 
-Console.WriteLine($"{passed} passed, {failed} failed");
+stdout.WriteLine($"{passed} passed, {failed} failed");
 return failed;
