@@ -1,3 +1,4 @@
+using System;
 using Microsoft.Phone.Tasks;
 
 namespace RennoNix.WP8Extensions
